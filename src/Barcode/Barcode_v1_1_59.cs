@@ -11,7 +11,6 @@ using Java.Lang;
 
 // Metadata.xml XPath class reference: path="/api/package[@name='com.talvavel.barcode']/class[@name='ReaderManagerAPI']"
 namespace Com.Talvavel.Barcode {
-	[global::Android.Runtime.RegisterAttribute ("com/talvavel/barcode/ReaderManagerAPI", DoNotGenerateAcw=true)]
 	public partial class ReaderManagerAPI : global::Android.App.Application, global::Java.IO.ISerializable, global::Android.Runtime.IJavaObject, global::System.IDisposable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcode']/class[@name='ReaderManagerAPI']/method[@name='GetComposite' and count(parameter)=1 and parameter[1][@type='com.talvavel.barcode.decoderparams.Composite']]"

@@ -233,7 +233,6 @@ namespace Com.Talvavel.Barcode
 			}
 		}
 
-		static Delegate cb_GetVideoFrame_arrayB;
 		static Delegate GetGetVideoFrame_arrayBHandler ()
 		{
 			if (cb_GetVideoFrame_arrayB == null)

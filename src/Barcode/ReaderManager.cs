@@ -9,8 +9,74 @@ using Com.Talvavel.Barcode.Decoder;
 
 namespace Com.Talvavel.Barcode
 {
+    [Register("com/talvavel/barcode/ReaderManager", DoNotGenerateAcw = true)]
     public partial class ReaderManager
     {
+        internal static IntPtr java_class_handle;
+        internal static IntPtr class_ref
+        {
+            get { return JNIEnv.FindClass("com/talvavel/barcode/ReaderManager", ref java_class_handle); }
+        }
+
+        protected override IntPtr ThresholdClass
+        {
+            get { return class_ref; }
+        }
+
+        protected override Type ThresholdType
+        {
+            get { return typeof(ReaderManager); }
+        }
+
+        protected ReaderManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        static IntPtr id_ctor;
+        [Register(".ctor", "()V", "")]
+        public ReaderManager() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (Handle != IntPtr.Zero)
+                return;
+
+            try
+            {
+                if (GetType() != typeof(ReaderManager))
+                {
+                    SetHandle(JNIEnv.StartCreateInstance(GetType(), "()V"), JniHandleOwnership.TransferLocalRef);
+                    JNIEnv.FinishCreateInstance(Handle, "()V");
+                    return;
+                }
+
+                if (id_ctor == IntPtr.Zero)
+                    id_ctor = JNIEnv.GetMethodID(class_ref, "<init>", "()V");
+                SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor);
+            }
+            finally
+            {
+            }
+        }
+
+        static Delegate cb_SetReaderCallback_Lcom_talvavel_barcodebase_ReaderCallback_;
+        static IntPtr id_SetReaderCallback_Lcom_talvavel_barcodebase_ReaderCallback_;
+        static Delegate cb_Set_Decoders_Status_Lcom_talvavel_barcode_decoder_Decoders_;
+        static IntPtr id_Set_Decoders_Status_Lcom_talvavel_barcode_decoder_Decoders_;
+        static Delegate cb_Set_Decoders_Status_Lcom_talvavel_barcode_decoder_Decoders_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
+        static IntPtr id_Set_Decoders_Status_Lcom_talvavel_barcode_decoder_Decoders_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
+        static Delegate cb_SetActive_Z;
+        static IntPtr id_SetActive_Z;
+        static Delegate cb_SetActive_ZLcom_talvavel_barcode_decoderparams_ReaderProfile_;
+        static IntPtr id_SetActive_ZLcom_talvavel_barcode_decoderparams_ReaderProfile_;
+        static Delegate cb_RemoveProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
+        static IntPtr id_RemoveProfile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
+        static Delegate cb_ResetReaderToDefault;
+        static IntPtr id_ResetReaderToDefault;
+        static Delegate cb_ResetReaderToDefault_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
+        static IntPtr id_ResetReaderToDefault_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
+        static Delegate cb_RemoveDataFormattingRuleV2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Ljava_lang_String_;
+        static IntPtr id_RemoveDataFormattingRuleV2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Ljava_lang_String_;
+        static Delegate cb_SetPresentationModeUerInterface_ZLjava_lang_String_;
+        static IntPtr id_SetPresentationModeUerInterface_ZLjava_lang_String_;
+
         // Lcom/talvavel/barcodebase/ReaderCallback;)V
         [Register("SetReaderCallback", "(Lcom/talvavel/barcodebase/ReaderCallback;)V", "GetSetReaderCallback_Lcom_talvavel_barcodebase_ReaderCallback_Handler")]
         public virtual unsafe void SetReaderCallback(Com.Talvavel.Barcodebase.IReaderCallback readerCallback)

@@ -2,11 +2,8 @@ using System;
 using Android.Runtime;
 using Android.Content;
 using Android.Util;
-using Com.Talvavel.Barcode.Generalsetting;
 using Com.Talvavel.Barcode.Decoderparams;
-using Com.Talvavel.Barcode.Compatible;
 using Com.Talvavel.Barcode.Decoder;
-using Com.Talvavel.Barcode.Momsetting;
 
 namespace Com.Talvavel.Barcode
 {

@@ -15,7 +15,6 @@ namespace Com.Talvavel.Barcode {
 	/// <java-name>
 	/// com/talvavel/barcode/ReaderManagerAPI
 	/// </java-name>
-	[global::Android.Runtime.Register ("com/talvavel/barcode/ReaderManagerAPI", DoNotGenerateAcw=true)]
 	public partial class ReaderManagerAPI : global::Android.App.Application, global::Java.IO.ISerializable {
 		/// <summary>
 		/// This holds the cached JNI method ID for the two-argument SetDotCode. It stays zero until

@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Talvavel.Barcode {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.talvavel.barcode']/class[@name='ReaderManagerAPI']"
-	[global::Android.Runtime.Register ("com/talvavel/barcode/ReaderManagerAPI", DoNotGenerateAcw=true)]
 	public partial class ReaderManagerAPI : global::Android.App.Application, global::Java.IO.ISerializable {
 
 		/// <summary>

@@ -3,7 +3,6 @@ using System;
 
 namespace Com.Talvavel.Barcode
 {
-    [global::Android.Runtime.Register("com/talvavel/barcode/ReaderManagerAPI", DoNotGenerateAcw = true)]
     public partial class ReaderManagerAPI : global::Android.App.Application, global::Java.IO.ISerializable
     {
         static IntPtr id_GetGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_;

@@ -4,6 +4,7 @@ using Android.Runtime;
 namespace Com.Talvavel.Barcodebase {
 
 	internal partial class BarcodeReaderServiceInterfaceStubInvoker : global::Com.Talvavel.Barcodebase.BarcodeReaderServiceInterfaceStub {
+		static IntPtr id_ReadUSPostal_Profile_Lcom_talvavel_barcode_decoderparams_USPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// The three strings tie this override to the Java method name, its JNI descriptor and the
 		/// connector used for Java-to-managed dispatch. They must agree exactly with the Java
@@ -29,6 +30,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUSPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_USPostal_;
 		/// <summary>
 		/// The V2 form takes the profile first and the settings object second, the reverse of
 		/// ReadUSPostal_Profile. The descriptor, the GetMethodID string and the argument slots must
@@ -57,6 +59,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUccCoupon_Lcom_talvavel_barcode_decoderparams_UccCoupon_;
 		/// <summary>
 		/// This is the form without a profile. It passes one settings object and returns the
 		/// service's int result unchanged.
@@ -77,6 +80,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUccCoupon_Profile_Lcom_talvavel_barcode_decoderparams_UccCoupon_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		[global::Android.Runtime.RegisterAttribute ("ReadUccCoupon_Profile", "(Lcom/talvavel/barcode/decoderparams/UccCoupon;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I", "GetReadUccCoupon_Profile_Lcom_talvavel_barcode_decoderparams_UccCoupon_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler")]
 		public override unsafe int ReadUccCoupon_Profile (global::Com.Talvavel.Barcode.Decoderparams.UccCoupon p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p1)
 		{
@@ -91,6 +95,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUccCoupon_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UccCoupon_;
 		/// <summary>
 		/// The profile comes first, as in every V2 method. Swapping the arguments would not compile
 		/// here because the two types differ, but the descriptor must still list them in this same
@@ -110,6 +115,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUpcA_Lcom_talvavel_barcode_decoderparams_UpcA_;
 		[global::Android.Runtime.RegisterAttribute ("ReadUpcA", "(Lcom/talvavel/barcode/decoderparams/UpcA;)I", "GetReadUpcA_Lcom_talvavel_barcode_decoderparams_UpcA_Handler")]
 		public override unsafe int ReadUpcA (global::Com.Talvavel.Barcode.Decoderparams.UpcA p0)
 		{
@@ -123,6 +129,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUpcA_Profile_Lcom_talvavel_barcode_decoderparams_UpcA_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		[global::Android.Runtime.RegisterAttribute ("ReadUpcA_Profile", "(Lcom/talvavel/barcode/decoderparams/UpcA;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I", "GetReadUpcA_Profile_Lcom_talvavel_barcode_decoderparams_UpcA_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler")]
 		public override unsafe int ReadUpcA_Profile (global::Com.Talvavel.Barcode.Decoderparams.UpcA p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p1)
 		{
@@ -137,6 +144,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUpcA_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UpcA_;
 		/// <summary>
 		/// This is the V2 counterpart of ReadUpcA_Profile, with the profile in the first position.
 		/// </summary>
@@ -154,6 +162,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUpcE_Lcom_talvavel_barcode_decoderparams_UpcE_;
 		/// <summary>
 		/// This method handles UpcE. UpcE1 is a separate type with its own methods, so the two must
 		/// not share a cached method ID.
@@ -171,6 +180,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUpcE1_Lcom_talvavel_barcode_decoderparams_UpcE1_;
 		/// <summary>
 		/// This method uses its own static ID field. Each Java overload needs a distinct cache,
 		/// because the descriptors differ.
@@ -188,6 +198,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUpcE1_Profile_Lcom_talvavel_barcode_decoderparams_UpcE1_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		[global::Android.Runtime.RegisterAttribute ("ReadUpcE1_Profile", "(Lcom/talvavel/barcode/decoderparams/UpcE1;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I", "GetReadUpcE1_Profile_Lcom_talvavel_barcode_decoderparams_UpcE1_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler")]
 		public override unsafe int ReadUpcE1_Profile (global::Com.Talvavel.Barcode.Decoderparams.UpcE1 p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p1)
 		{
@@ -202,6 +213,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUpcE1_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UpcE1_;
 		[global::Android.Runtime.RegisterAttribute ("ReadUpcE1_Profile_V2", "(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/UpcE1;)I", "GetReadUpcE1_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UpcE1_Handler")]
 		public override unsafe int ReadUpcE1_Profile_V2 (global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p0, global::Com.Talvavel.Barcode.Decoderparams.UpcE1 p1)
 		{
@@ -216,6 +228,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUpcE_Profile_Lcom_talvavel_barcode_decoderparams_UpcE_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		[global::Android.Runtime.RegisterAttribute ("ReadUpcE_Profile", "(Lcom/talvavel/barcode/decoderparams/UpcE;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I", "GetReadUpcE_Profile_Lcom_talvavel_barcode_decoderparams_UpcE_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler")]
 		public override unsafe int ReadUpcE_Profile (global::Com.Talvavel.Barcode.Decoderparams.UpcE p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p1)
 		{
@@ -230,6 +243,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUpcE_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UpcE_;
 		[global::Android.Runtime.RegisterAttribute ("ReadUpcE_Profile_V2", "(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/UpcE;)I", "GetReadUpcE_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UpcE_Handler")]
 		public override unsafe int ReadUpcE_Profile_V2 (global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p0, global::Com.Talvavel.Barcode.Decoderparams.UpcE p1)
 		{
@@ -244,6 +258,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUserPreferenceSettings_Lcom_talvavel_barcode_decoderparams_UserPreference_;
 		/// <summary>
 		/// This reads user preference settings into the object that is passed in, without a
 		/// profile. The two variants below add a profile in either argument order.
@@ -261,6 +276,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUserPreferenceSettings_Profile_Lcom_talvavel_barcode_decoderparams_UserPreference_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		[global::Android.Runtime.RegisterAttribute ("ReadUserPreferenceSettings_Profile", "(Lcom/talvavel/barcode/decoderparams/UserPreference;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I", "GetReadUserPreferenceSettings_Profile_Lcom_talvavel_barcode_decoderparams_UserPreference_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler")]
 		public override unsafe int ReadUserPreferenceSettings_Profile (global::Com.Talvavel.Barcode.Decoderparams.UserPreference p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p1)
 		{
@@ -275,6 +291,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUserPreferenceSettings_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UserPreference_;
 		/// <summary>
 		/// This is the V2 ordering with the profile first. It is otherwise the same as
 		/// ReadUserPreferenceSettings_Profile.
@@ -293,6 +310,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_RemoveDataFormattingRule_Profile_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Ljava_lang_String_;
 		/// <summary>
 		/// The JNI signature pairs the profile with a java.lang.String and returns int. Any change
 		/// to the parameter order or types here must be matched in both the descriptor and the

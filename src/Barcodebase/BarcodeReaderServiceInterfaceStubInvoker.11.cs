@@ -5,6 +5,7 @@ namespace Com.Talvavel.Barcodebase
 {
     internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderServiceInterfaceStub
     {
+        static IntPtr id_WriteTelepen_Profile_Lcom_talvavel_barcode_decoderparams_Telepen_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
         /// <summary>
         /// The Register attribute ties this override to the Java method named
         /// "WriteTelepen_Profile" with this exact JNI signature and to the connector handler named
@@ -41,6 +42,7 @@ namespace Com.Talvavel.Barcodebase
             } finally {
             }
         }
+        static IntPtr id_WriteTelepen_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Telepen_;
         /// <summary>
         /// The V2 overload takes the same two types in the reverse order: profile first, then
         /// Telepen settings. It binds to a separate Java method, so its signature string must keep
@@ -64,6 +66,7 @@ namespace Com.Talvavel.Barcodebase
             } finally {
             }
         }
+        static IntPtr id_WriteTriopticCode39_Lcom_talvavel_barcode_decoderparams_TriopticCode39_;
         /// <summary>
         /// This overload has no profile argument. It writes the Trioptic Code 39 settings without
         /// naming a profile, which is the global form.
@@ -84,6 +87,7 @@ namespace Com.Talvavel.Barcodebase
             } finally {
             }
         }
+        static IntPtr id_WriteTriopticCode39_Profile_Lcom_talvavel_barcode_decoderparams_TriopticCode39_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
         /// <summary>
         /// Profile form: settings first, then the reader profile the settings are meant for.
         /// </summary>
@@ -102,6 +106,7 @@ namespace Com.Talvavel.Barcodebase
             } finally {
             }
         }
+        static IntPtr id_WriteTriopticCode39_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_TriopticCode39_;
         /// <summary>
         /// V2 profile form: the reader profile comes before the Trioptic Code 39 settings, in both
         /// the signature and the argument slots.
@@ -121,6 +126,7 @@ namespace Com.Talvavel.Barcodebase
             } finally {
             }
         }
+        static IntPtr id_WriteUKPostal_Lcom_talvavel_barcode_decoderparams_UKPostal_;
         /// <summary>
         /// Global UK postal write: a single settings object and no profile.
         /// </summary>
@@ -138,6 +144,7 @@ namespace Com.Talvavel.Barcodebase
             } finally {
             }
         }
+        static IntPtr id_WriteUKPostal_Profile_Lcom_talvavel_barcode_decoderparams_UKPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
         /// <summary>
         /// Profile form: UK postal settings first, then the reader profile.
         /// </summary>
@@ -157,6 +164,7 @@ namespace Com.Talvavel.Barcodebase
             } finally {
             }
         }
+        static IntPtr id_WriteUKPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UKPostal_;
         /// <summary>
         /// V2 profile form: profile first, then UK postal settings.
         /// </summary>
@@ -176,6 +184,7 @@ namespace Com.Talvavel.Barcodebase
             } finally {
             }
         }
+        static IntPtr id_WriteUPUFICSPostal_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_;
         /// <summary>
         /// Global UPU FICS postal write: a single settings object and no profile.
         /// </summary>
@@ -193,6 +202,7 @@ namespace Com.Talvavel.Barcodebase
             } finally {
             }
         }
+        static IntPtr id_WriteUPUFICSPostal_Profile_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
         /// <summary>
         /// Profile form: UPU FICS postal settings, then the reader profile.
         /// </summary>
@@ -211,6 +221,7 @@ namespace Com.Talvavel.Barcodebase
             } finally {
             }
         }
+        static IntPtr id_WriteUPUFICSPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_;
         /// <summary>
         /// V2 profile form: profile first, then UPU FICS postal settings.
         /// </summary>
@@ -229,6 +240,7 @@ namespace Com.Talvavel.Barcodebase
             } finally {
             }
         }
+        static IntPtr id_WriteUSPSPostal_Lcom_talvavel_barcode_decoderparams_USPSPostal_;
         /// <summary>
         /// Global USPS postal write: a single settings object and no profile.
         /// </summary>
@@ -246,6 +258,7 @@ namespace Com.Talvavel.Barcodebase
             } finally {
             }
         }
+        static IntPtr id_WriteUSPSPostal_Profile_Lcom_talvavel_barcode_decoderparams_USPSPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
         /// <summary>
         /// Profile form: USPS postal settings, then the reader profile.
         /// </summary>
@@ -264,6 +277,7 @@ namespace Com.Talvavel.Barcodebase
             } finally {
             }
         }
+        static IntPtr id_WriteUSPSPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_USPSPostal_;
         /// <summary>
         /// V2 profile form: profile first, then USPS postal settings.
         /// </summary>
@@ -282,6 +296,7 @@ namespace Com.Talvavel.Barcodebase
             } finally {
             }
         }
+        static IntPtr id_WriteUSPostal_Lcom_talvavel_barcode_decoderparams_USPostal_;
         /// <summary>
         /// Global US postal write: a single settings object and no profile.
         /// </summary>
@@ -299,6 +314,7 @@ namespace Com.Talvavel.Barcodebase
             } finally {
             }
         }
+        static IntPtr id_WriteUSPostal_Profile_Lcom_talvavel_barcode_decoderparams_USPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
         /// <summary>
         /// Profile form: US postal settings, then the reader profile.
         /// </summary>
@@ -317,6 +333,7 @@ namespace Com.Talvavel.Barcodebase
             } finally {
             }
         }
+        static IntPtr id_WriteUSPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_USPostal_;
         /// <summary>
         /// V2 profile form: profile first, then US postal settings.
         /// </summary>
@@ -335,6 +352,7 @@ namespace Com.Talvavel.Barcodebase
             } finally {
             }
         }
+        static IntPtr id_WriteUccCoupon_Lcom_talvavel_barcode_decoderparams_UccCoupon_;
         /// <summary>
         /// The coupon write has only the global, one-argument form in this class. It has no profile
         /// overload here.

@@ -4,6 +4,7 @@ using Android.Runtime;
 namespace Com.Talvavel.Barcodebase {
 	internal partial class BarcodeReaderServiceInterfaceStubInvoker : global::Com.Talvavel.Barcodebase.BarcodeReaderServiceInterfaceStub {
 
+		static IntPtr id_WriteUccCoupon_Profile_Lcom_talvavel_barcode_decoderparams_UccCoupon_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// The Java method name and JNI descriptor in this attribute must match the Java method
 		/// exactly. The descriptor "(...;...;)I" means two object parameters in this order and an
@@ -34,6 +35,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_WriteUccCoupon_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UccCoupon_;
 		/// <summary>
 		/// The V2 form takes the profile first and the coupon second, the reverse of
 		/// WriteUccCoupon_Profile. The JNI signature here and the order of the __args slots below
@@ -53,6 +55,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_WriteUpcA_Lcom_talvavel_barcode_decoderparams_UpcA_;
 		/// <summary>
 		/// Writes the UPC-A settings without a profile argument. The descriptor has one object
 		/// parameter, so the buffer below has one slot.
@@ -72,6 +75,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_WriteUpcA_Profile_Lcom_talvavel_barcode_decoderparams_UpcA_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Per-profile form, settings first and profile second. The global WriteUpcA takes no
 		/// profile argument.
@@ -90,6 +94,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_WriteUpcA_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UpcA_;
 		/// <summary>
 		/// The profile comes first and the UPC-A settings second, mirroring WriteUpcA_Profile in
 		/// reverse. Keep the signature string, the GetMethodID string and the slot order in step
@@ -109,6 +114,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_WriteUpcE_Lcom_talvavel_barcode_decoderparams_UpcE_;
 		/// <summary>
 		/// Single-argument form for UPC-E. Its descriptor and slot count are both one.
 		/// </summary>
@@ -125,6 +131,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_WriteUpcE1_Lcom_talvavel_barcode_decoderparams_UpcE1_;
 		/// <summary>
 		/// Single-argument form for UPC-E1. UpcE1 is a separate Java type from UpcE, so the two
 		/// descriptors differ.
@@ -142,6 +149,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_WriteUpcE1_Profile_Lcom_talvavel_barcode_decoderparams_UpcE1_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Settings first, profile second, matching the other non-V2 profile overloads.
 		/// </summary>
@@ -159,6 +167,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_WriteUpcE1_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UpcE1_;
 		/// <summary>
 		/// In this V2 overload, slot 0 holds the profile and slot 1 the UPC-E1 settings. Swapping
 		/// them without changing the signature would pass a ReaderProfile where a UpcE1 is
@@ -178,6 +187,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_WriteUpcE_Profile_Lcom_talvavel_barcode_decoderparams_UpcE_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Per-profile UPC-E write, with the settings in slot 0 and the profile in slot 1.
 		/// </summary>
@@ -195,6 +205,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_WriteUpcE_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UpcE_;
 		/// <summary>
 		/// The profile is first here, the reverse of WriteUpcE_Profile, so the two overloads cannot
 		/// share one argument layout.
@@ -213,6 +224,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_WriteUserPreferenceSettings_Lcom_talvavel_barcode_decoderparams_UserPreference_;
 		/// <summary>
 		/// Writes the user preferences without a profile argument. There is one parameter, so the
 		/// buffer below has one slot.
@@ -230,6 +242,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_WriteUserPreferenceSettings_Profile_Lcom_talvavel_barcode_decoderparams_UserPreference_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Preferences first, profile second. The V2 overload below takes the same two types in the
 		/// opposite order.
@@ -248,6 +261,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_WriteUserPreferenceSettings_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UserPreference_;
 		/// <summary>
 		/// The profile comes before the preferences, the reverse of
 		/// WriteUserPreferenceSettings_Profile. The signature, the lookup string and the slot order

@@ -5,6 +5,7 @@ using Java.Interop;
 namespace Com.Talvavel.Barcodebase {
 	internal partial class BarcodeReaderServiceInterfaceStubInvoker : global::Com.Talvavel.Barcodebase.BarcodeReaderServiceInterfaceStub {
 
+		static IntPtr id_ReadEan13_Lcom_talvavel_barcode_decoderparams_Ean13_;
 		/// <summary>
 		/// The JNI signature must match the Java method exactly, one Ean13 parameter returning int,
 		/// or GetMethodID fails to resolve it; the third string names the connector the runtime
@@ -34,6 +35,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadEan13_Profile_Lcom_talvavel_barcode_decoderparams_Ean13_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Settings first, profile second; the Java signature fixes this order, and swapping the
 		/// JValues would hand the service objects of the wrong types.
@@ -58,6 +60,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadEan13_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Ean13_;
 		/// <summary>
 		/// V2 takes the same two objects in the reverse order, profile first, and binds to a
 		/// separate Java method, so V1 and V2 are not interchangeable at the JNI level.
@@ -80,6 +83,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadEan8_Lcom_talvavel_barcode_decoderparams_Ean8_;
 		/// <summary>
 		/// Same pattern as ReadEan13, for Ean8 settings alone.
 		/// </summary>
@@ -98,6 +102,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadEan8_Profile_Lcom_talvavel_barcode_decoderparams_Ean8_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Ean8 settings first, profile second, matching the Java signature.
 		/// </summary>
@@ -116,6 +121,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadEan8_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Ean8_;
 		/// <summary>
 		/// Profile-first variant of ReadEan8_Profile; the slot order below must follow this
 		/// signature.
@@ -135,6 +141,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadFrenchPharmacode_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_;
 		/// <summary>
 		/// FrenchPharmacode settings alone; the pattern matches ReadEan13.
 		/// </summary>
@@ -153,6 +160,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadFrenchPharmacode_Profile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Settings first, profile second.
 		/// </summary>
@@ -171,6 +179,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadFrenchPharmacode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_;
 		/// <summary>
 		/// Profile-first variant; the argument order differs from ReadFrenchPharmacode_Profile.
 		/// </summary>
@@ -189,6 +198,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_;
 		/// <summary>
 		/// GS1-128 settings alone.
 		/// </summary>
@@ -207,6 +217,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadGS1128_Profile_Lcom_talvavel_barcode_decoderparams_GS1128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Settings first, profile second.
 		/// </summary>
@@ -225,6 +236,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadGS1128_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1128_;
 		/// <summary>
 		/// Profile-first variant; slot 0 is the profile.
 		/// </summary>
@@ -243,6 +255,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
 		/// <summary>
 		/// GS1 DataBar-14 settings alone.
 		/// </summary>
@@ -261,6 +274,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadGS1DataBar14_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Settings first, profile second.
 		/// </summary>
@@ -279,6 +293,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadGS1DataBar14_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
 		/// <summary>
 		/// Profile-first variant; the argument order below must stay reversed relative to V1.
 		/// </summary>
@@ -297,6 +312,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_;
 		/// <summary>
 		/// GS1 DataBar Expanded settings alone.
 		/// </summary>
@@ -315,6 +331,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadGS1DataBarExpanded_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Settings first, profile second.
 		/// </summary>
@@ -333,6 +350,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadGS1DataBarExpanded_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_;
 		/// <summary>
 		/// Profile-first variant; slot 0 is the profile.
 		/// </summary>

@@ -5,6 +5,7 @@ using Java.Interop;
 namespace Com.Talvavel.Barcodebase {
 	internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderServiceInterfaceStub {
 
+		static IntPtr id_ReadGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_;
 		/// <summary>
 		/// The JNI signature "(L...GS1DataBarLimited;)I" must match the Java method exactly: one
 		/// object argument and an int return. The same string is repeated in GetMethodID below, so
@@ -30,6 +31,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadGS1DataBarLimited_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// The _Profile variant takes the settings object first and the reader profile second. It
 		/// reads the settings of that profile rather than the general ones.
@@ -51,6 +53,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadGS1DataBarLimited_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_;
 		/// <summary>
 		/// The V2 variant takes the same two objects as ReadGS1DataBarLimited_Profile, but with the
 		/// profile first. The signature here, the parameter order and the order the arguments are
@@ -73,6 +76,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadHanxin_Lcom_talvavel_barcode_decoderparams_Hanxin_;
 		/// <summary>
 		/// The Hanxin readers follow the same three forms: general settings, settings then profile,
 		/// and profile then settings (V2).
@@ -89,6 +93,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadHanxin_Profile_Lcom_talvavel_barcode_decoderparams_Hanxin_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		[Register ("ReadHanxin_Profile", "(Lcom/talvavel/barcode/decoderparams/Hanxin;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I", "GetReadHanxin_Profile_Lcom_talvavel_barcode_decoderparams_Hanxin_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler")]
 		public override unsafe int ReadHanxin_Profile (global::Com.Talvavel.Barcode.Decoderparams.Hanxin p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p1) {
 			if (id_ReadHanxin_Profile_Lcom_talvavel_barcode_decoderparams_Hanxin_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
@@ -102,6 +107,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadHanxin_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Hanxin_;
 		[Register ("ReadHanxin_Profile_V2", "(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/Hanxin;)I", "GetReadHanxin_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Hanxin_Handler")]
 		public override unsafe int ReadHanxin_Profile_V2 (global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p0, global::Com.Talvavel.Barcode.Decoderparams.Hanxin p1) {
 			if (id_ReadHanxin_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Hanxin_ == IntPtr.Zero)
@@ -116,6 +122,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadISBT128_Lcom_talvavel_barcode_decoderparams_ISBT128_;
 		/// <summary>
 		/// The JNI name "ReadISBT128" and its signature must stay in step with the Java service
 		/// interface. A rename on either side makes the lookup below fail at the first call.
@@ -132,6 +139,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadISBT128_Profile_Lcom_talvavel_barcode_decoderparams_ISBT128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		[Register ("ReadISBT128_Profile", "(Lcom/talvavel/barcode/decoderparams/ISBT128;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I", "GetReadISBT128_Profile_Lcom_talvavel_barcode_decoderparams_ISBT128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler")]
 		public override unsafe int ReadISBT128_Profile (global::Com.Talvavel.Barcode.Decoderparams.ISBT128 p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p1) {
 			if (id_ReadISBT128_Profile_Lcom_talvavel_barcode_decoderparams_ISBT128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
@@ -145,6 +153,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadISBT128_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_ISBT128_;
 		/// <summary>
 		/// V2 of the ISBT128 profile read reverses the parameter order of ReadISBT128_Profile. The
 		/// argument array below follows that reversed order.
@@ -163,6 +172,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadIndustrial2Of5_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_;
 		/// <summary>
 		/// Industrial2Of5 uses the same pattern. The one-argument form reads the general settings
 		/// into the given object and returns the service's int result.
@@ -179,6 +189,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadIndustrial2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		[Register ("ReadIndustrial2Of5_Profile", "(Lcom/talvavel/barcode/decoderparams/Industrial2Of5;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I", "GetReadIndustrial2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler")]
 		public override unsafe int ReadIndustrial2Of5_Profile (global::Com.Talvavel.Barcode.Decoderparams.Industrial2Of5 p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p1) {
 			if (id_ReadIndustrial2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
@@ -192,6 +203,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadIndustrial2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_;
 		/// <summary>
 		/// V2 order is profile first. Keep the Register signature, the GetMethodID signature and
 		/// the slot order in agreement.
@@ -209,6 +221,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_;
 		/// <summary>
 		/// The Interleaved2Of5 reader has its own cached method ID. The IDs are never shared
 		/// between symbologies even though the method bodies are identical.
@@ -225,6 +238,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadInterleaved2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		[Register ("ReadInterleaved2Of5_Profile", "(Lcom/talvavel/barcode/decoderparams/Interleaved2Of5;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I", "GetReadInterleaved2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler")]
 		public override unsafe int ReadInterleaved2Of5_Profile (global::Com.Talvavel.Barcode.Decoderparams.Interleaved2Of5 p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p1) {
 			if (id_ReadInterleaved2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
@@ -238,6 +252,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadInterleaved2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_;
 		/// <summary>
 		/// This is the profile-first variant of ReadInterleaved2Of5_Profile. The argument order is
 		/// reversed relative to that method.
@@ -256,6 +271,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadJapanPostal_Lcom_talvavel_barcode_decoderparams_JapanPostal_;
 		/// <summary>
 		/// JapanPostal follows the same general, _Profile and _V2 triple as the other symbologies
 		/// in this class.
@@ -272,6 +288,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadJapanPostal_Profile_Lcom_talvavel_barcode_decoderparams_JapanPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		[Register ("ReadJapanPostal_Profile", "(Lcom/talvavel/barcode/decoderparams/JapanPostal;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I", "GetReadJapanPostal_Profile_Lcom_talvavel_barcode_decoderparams_JapanPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler")]
 		public override unsafe int ReadJapanPostal_Profile (global::Com.Talvavel.Barcode.Decoderparams.JapanPostal p0, global::Com.Talvavel.Barcode.Decoderparams.ReaderProfile p1) {
 			if (id_ReadJapanPostal_Profile_Lcom_talvavel_barcode_decoderparams_JapanPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == IntPtr.Zero)
@@ -285,6 +302,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadJapanPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_JapanPostal_;
 		/// <summary>
 		/// The V2 signature places ReaderProfile before JapanPostal, and the two array slots below
 		/// mirror that.

@@ -4,6 +4,7 @@ using Android.Runtime;
 namespace Com.Talvavel.Barcodebase {
 	internal partial class BarcodeReaderServiceInterfaceStubInvoker : Com.Talvavel.Barcodebase.BarcodeReaderServiceInterfaceStub {
 
+		static IntPtr id_ReadQRCode_Profile_Lcom_talvavel_barcode_decoderparams_QRCode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// The Register attribute ties this override to the Java method name and descriptor and to
 		/// the handler name used for callbacks. All three strings must stay in step with the Java
@@ -32,6 +33,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadQRCode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_QRCode_;
 		/// <summary>
 		/// The V2 descriptor puts ReaderProfile first. It is a separate Java method from the non-V2
 		/// one and has its own cached ID.
@@ -57,6 +59,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadTelepen_Lcom_talvavel_barcode_decoderparams_Telepen_;
 		/// <summary>
 		/// Reads Telepen settings with no profile, so the Java method takes one argument.
 		/// </summary>
@@ -75,6 +78,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadTelepen_Profile_Lcom_talvavel_barcode_decoderparams_Telepen_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// The settings come first and the profile second, the same layout as ReadQRCode_Profile.
 		/// </summary>
@@ -92,6 +96,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadTelepen_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Telepen_;
 		/// <summary>
 		/// In the V2 form the profile comes first, ahead of the Telepen settings.
 		/// </summary>
@@ -110,6 +115,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadTriopticCode39_Lcom_talvavel_barcode_decoderparams_TriopticCode39_;
 		/// <summary>
 		/// Trioptic Code 39 settings with no profile take one argument.
 		/// </summary>
@@ -126,6 +132,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadTriopticCode39_Profile_Lcom_talvavel_barcode_decoderparams_TriopticCode39_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// The settings come first and the profile second.
 		/// </summary>
@@ -143,6 +150,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadTriopticCode39_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_TriopticCode39_;
 		/// <summary>
 		/// In the V2 form the profile comes first, ahead of the Trioptic Code 39 settings.
 		/// </summary>
@@ -161,6 +169,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUKPostal_Lcom_talvavel_barcode_decoderparams_UKPostal_;
 		/// <summary>
 		/// UK postal settings with no profile take one argument.
 		/// </summary>
@@ -177,6 +186,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUKPostal_Profile_Lcom_talvavel_barcode_decoderparams_UKPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// The settings come first and the profile second.
 		/// </summary>
@@ -194,6 +204,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUKPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UKPostal_;
 		/// <summary>
 		/// In the V2 form the profile comes first, ahead of the UK postal settings.
 		/// </summary>
@@ -212,6 +223,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUPUFICSPostal_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_;
 		/// <summary>
 		/// UPU FICS postal settings with no profile take one argument.
 		/// </summary>
@@ -228,6 +240,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUPUFICSPostal_Profile_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// The settings come first and the profile second.
 		/// </summary>
@@ -245,6 +258,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUPUFICSPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_;
 		/// <summary>
 		/// In the V2 form the profile comes first, ahead of the UPU FICS settings.
 		/// </summary>
@@ -263,6 +277,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUSPSPostal_Lcom_talvavel_barcode_decoderparams_USPSPostal_;
 		/// <summary>
 		/// USPS postal settings with no profile take one argument.
 		/// </summary>
@@ -279,6 +294,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUSPSPostal_Profile_Lcom_talvavel_barcode_decoderparams_USPSPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// The settings come first and the profile second.
 		/// </summary>
@@ -296,6 +312,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUSPSPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_USPSPostal_;
 		/// <summary>
 		/// In the V2 form the profile comes first, ahead of the USPS settings.
 		/// </summary>
@@ -314,6 +331,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadUSPostal_Lcom_talvavel_barcode_decoderparams_USPostal_;
 		/// <summary>
 		/// US postal settings with no profile take one argument. USPostal and USPSPostal are
 		/// distinct Java types with separate methods.

@@ -6,6 +6,7 @@ namespace Com.Talvavel.Barcodebase
 {
 	internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderServiceInterfaceStub
 	{
+		static IntPtr id_WriteEan8_Profile_Lcom_talvavel_barcode_decoderparams_Ean8_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Forwards an Ean8 setting for one reader profile to the Java service object behind Handle
 		/// and returns the service's int result unchanged. The name, JNI signature and connector
@@ -30,6 +31,7 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteEan8_Profile_Lcom_talvavel_barcode_decoderparams_Ean8_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, args);
 		}
 
+		static IntPtr id_WriteEan8_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Ean8_;
 		/// <summary>
 		/// The V2 variant takes the profile first and the Ean8 second, the reverse of
 		/// WriteEan8_Profile. Both map to separate Java methods, so each keeps its own cached ID.
@@ -46,6 +48,7 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteEan8_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Ean8_, args);
 		}
 
+		static IntPtr id_WriteFrenchPharmacode_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_;
 		/// <summary>
 		/// Writes French Pharmacode settings globally, without a profile, and returns the service's
 		/// result code.
@@ -63,6 +66,7 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteFrenchPharmacode_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_, args);
 		}
 
+		static IntPtr id_WriteFrenchPharmacode_Profile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Same parameter order as WriteEan8_Profile: settings object first, profile second.
 		/// </summary>
@@ -77,6 +81,7 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteFrenchPharmacode_Profile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, args);
 		}
 
+		static IntPtr id_WriteFrenchPharmacode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_;
 		/// <summary>
 		/// V2 order: profile first, settings second, as the signature states.
 		/// </summary>
@@ -91,6 +96,7 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteFrenchPharmacode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_, args);
 		}
 
+		static IntPtr id_WriteGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_;
 		/// <summary>
 		/// Writes GS1-128 settings globally and returns the service's result code.
 		/// </summary>
@@ -105,6 +111,7 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_, args);
 		}
 
+		static IntPtr id_WriteGS1128_Profile_Lcom_talvavel_barcode_decoderparams_GS1128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Settings first, profile second; the JValue slots below follow the same order.
 		/// </summary>
@@ -119,6 +126,7 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteGS1128_Profile_Lcom_talvavel_barcode_decoderparams_GS1128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, args);
 		}
 
+		static IntPtr id_WriteGS1128_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1128_;
 		/// <summary>
 		/// V2 reverses the order: profile in slot 0, GS1128 in slot 1.
 		/// </summary>
@@ -133,6 +141,7 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteGS1128_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1128_, args);
 		}
 
+		static IntPtr id_WriteGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
 		/// <summary>
 		/// Writes GS1 DataBar-14 settings globally and returns the service's result code.
 		/// </summary>
@@ -146,6 +155,7 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_, args);
 		}
 
+		static IntPtr id_WriteGS1DataBar14_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Profile-scoped form; the settings object precedes the profile.
 		/// </summary>
@@ -160,6 +170,7 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteGS1DataBar14_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, args);
 		}
 
+		static IntPtr id_WriteGS1DataBar14_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
 		/// <summary>
 		/// V2 form; the profile precedes the settings object.
 		/// </summary>
@@ -174,6 +185,7 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteGS1DataBar14_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_, args);
 		}
 
+		static IntPtr id_WriteGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_;
 		/// <summary>
 		/// Writes GS1 DataBar Expanded settings globally and returns the service's result code.
 		/// </summary>
@@ -187,6 +199,7 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_, args);
 		}
 
+		static IntPtr id_WriteGS1DataBarExpanded_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Settings first, profile second, matching the signature string.
 		/// </summary>
@@ -201,6 +214,7 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteGS1DataBarExpanded_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, args);
 		}
 
+		static IntPtr id_WriteGS1DataBarExpanded_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_;
 		/// <summary>
 		/// Profile first, settings second, matching the V2 signature string.
 		/// </summary>
@@ -215,6 +229,7 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteGS1DataBarExpanded_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_, args);
 		}
 
+		static IntPtr id_WriteGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_;
 		/// <summary>
 		/// Writes GS1 DataBar Limited settings globally and returns the service's result code.
 		/// </summary>
@@ -228,6 +243,7 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_, args);
 		}
 
+		static IntPtr id_WriteGS1DataBarLimited_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Settings first, profile second.
 		/// </summary>
@@ -242,6 +258,7 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteGS1DataBarLimited_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, args);
 		}
 
+		static IntPtr id_WriteGS1DataBarLimited_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_;
 		/// <summary>
 		/// Profile first, settings second.
 		/// </summary>
@@ -256,6 +273,7 @@ namespace Com.Talvavel.Barcodebase
 			return JNIEnv.CallIntMethod (Handle, id_WriteGS1DataBarLimited_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_, args);
 		}
 
+		static IntPtr id_WriteHanxin_Lcom_talvavel_barcode_decoderparams_Hanxin_;
 		/// <summary>
 		/// Writes Han Xin settings globally. No profile overloads for Hanxin appear in this class.
 		/// </summary>

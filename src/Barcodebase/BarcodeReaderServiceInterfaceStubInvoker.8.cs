@@ -8,6 +8,7 @@ namespace Com.Talvavel.Barcodebase
 {
     internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderServiceInterfaceStub
     {
+        static IntPtr id_WriteHanxin_Profile_Lcom_talvavel_barcode_decoderparams_Hanxin_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
         /// <summary>
         /// The Register attribute ties this override to the Java method by name and JNI signature.
         /// The third string names the connector handler used when Java calls into managed code. All
@@ -37,6 +38,7 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
+        static IntPtr id_WriteHanxin_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Hanxin_;
         /// <summary>
         /// The V2 form takes the same two objects in the opposite order: the profile comes first,
         /// then the Hanxin settings. The signature string and the argument slots below follow this
@@ -58,6 +60,7 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
+        static IntPtr id_WriteISBT128_Lcom_talvavel_barcode_decoderparams_ISBT128_;
         /// <summary>
         /// This is the global form: it writes ISBT 128 settings without naming a reader profile, so
         /// it takes a single argument.
@@ -75,6 +78,7 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
+        static IntPtr id_WriteISBT128_Profile_Lcom_talvavel_barcode_decoderparams_ISBT128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
         /// <summary>
         /// This is the profile-scoped form: the settings come first and the ReaderProfile second,
         /// as in the other non-V2 variants.
@@ -91,6 +95,7 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
+        static IntPtr id_WriteISBT128_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_ISBT128_;
         /// <summary>
         /// In the V2 form, the profile comes first. Keep the argument slots in step with this
         /// signature.
@@ -107,6 +112,7 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
+        static IntPtr id_WriteIndustrial2Of5_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_;
         /// <summary>
         /// This is the global Industrial 2 of 5 write, with one parameter and no profile.
         /// </summary>
@@ -121,6 +127,7 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
+        static IntPtr id_WriteIndustrial2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
         /// <summary>
         /// This is the profile-scoped Industrial 2 of 5 write, taking the settings and then the
         /// profile.
@@ -137,6 +144,7 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
+        static IntPtr id_WriteIndustrial2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_;
         /// <summary>
         /// The V2 form puts the profile first, so slot 0 below holds the profile.
         /// </summary>
@@ -152,6 +160,7 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
+        static IntPtr id_WriteInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_;
         /// <summary>
         /// This is the global Interleaved 2 of 5 write, with one parameter.
         /// </summary>
@@ -166,6 +175,7 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
+        static IntPtr id_WriteInterleaved2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
         /// <summary>
         /// This is the profile-scoped Interleaved 2 of 5 write, taking the settings and then the
         /// profile.
@@ -182,6 +192,7 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
+        static IntPtr id_WriteInterleaved2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_;
         /// <summary>
         /// The V2 form puts the profile first, followed by the Interleaved 2 of 5 settings.
         /// </summary>
@@ -197,6 +208,7 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
+        static IntPtr id_WriteJapanPostal_Lcom_talvavel_barcode_decoderparams_JapanPostal_;
         /// <summary>
         /// This is the global Japan Postal write, with one parameter.
         /// </summary>
@@ -211,6 +223,7 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
+        static IntPtr id_WriteJapanPostal_Profile_Lcom_talvavel_barcode_decoderparams_JapanPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
         /// <summary>
         /// This is the profile-scoped Japan Postal write, taking the settings and then the profile.
         /// </summary>
@@ -226,6 +239,7 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
+        static IntPtr id_WriteJapanPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_JapanPostal_;
         /// <summary>
         /// The V2 form puts the profile first, followed by the Japan Postal settings.
         /// </summary>
@@ -241,6 +255,7 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
+        static IntPtr id_WriteKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_;
         /// <summary>
         /// This is the global Korean 3 of 5 write, with one parameter.
         /// </summary>
@@ -255,6 +270,7 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
+        static IntPtr id_WriteKorean3Of5_Profile_Lcom_talvavel_barcode_decoderparams_Korean3Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
         /// <summary>
         /// This is the profile-scoped Korean 3 of 5 write, taking the settings and then the
         /// profile.
@@ -271,6 +287,7 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
+        static IntPtr id_WriteKorean3Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Korean3Of5_;
         /// <summary>
         /// The V2 form puts the profile first, followed by the Korean 3 of 5 settings.
         /// </summary>
@@ -286,6 +303,7 @@ namespace Com.Talvavel.Barcodebase
             return __ret;
         }
 
+        static IntPtr id_WriteLaetus_Lcom_talvavel_barcode_decoderparams_Laetus_;
 		/// <summary>
 		/// Laetus is bound here only in the single-argument global form, so there is no
 		/// profile-scoped overload in this class.

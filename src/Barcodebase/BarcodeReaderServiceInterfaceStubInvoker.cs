@@ -4,6 +4,7 @@ using Android.Runtime;
 namespace Com.Talvavel.Barcodebase {
 
 internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderServiceInterfaceStub {
+	static IntPtr id_ReadAztec_Profile_Lcom_talvavel_barcode_decoderparams_Aztec_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 	/// <summary>
 	/// Sends Aztec settings to a named reader profile. The first Register string is the Java method
 	/// name and the second is its JNI signature; both must match the Java class exactly, since
@@ -33,6 +34,7 @@ internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderS
 		}
 	}
 
+	static IntPtr id_ReadAztec_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Aztec_;
 	/// <summary>
 	/// The V2 variants take the profile first and the symbology settings second, the reverse of the
 	/// _Profile variants. The signature string, the parameter order and the __args slots must all
@@ -56,6 +58,7 @@ internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderS
 		}
 	}
 
+	static IntPtr id_ReadChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_;
 	/// <summary>
 	/// Applies Chinese 2 of 5 settings to the current configuration rather than to a named profile;
 	/// it takes only one argument.
@@ -75,6 +78,7 @@ internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderS
 		}
 	}
 
+	static IntPtr id_ReadChinese2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 	/// <summary>
 	/// Same pattern as the Aztec profile call: the settings object in slot 0, the profile in slot
 	/// 1.
@@ -94,6 +98,7 @@ internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderS
 		}
 	}
 
+	static IntPtr id_ReadChinese2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_;
 	/// <summary>
 	/// Profile first, then the Chinese 2 of 5 settings, the reverse of ReadChinese2Of5_Profile.
 	/// </summary>
@@ -112,6 +117,7 @@ internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderS
 		}
 	}
 
+	static IntPtr id_ReadCip39_Lcom_talvavel_barcode_decoderparams_Cip39_;
 	/// <summary>
 	/// Takes the type Cip39, a separate type from Code39, with its own JNI signature and cached
 	/// method ID.
@@ -130,6 +136,7 @@ internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderS
 		}
 	}
 
+	static IntPtr id_ReadCip39_Profile_Lcom_talvavel_barcode_decoderparams_Cip39_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 	/// <summary>
 	/// The settings object goes in slot 0 and the profile in slot 1.
 	/// </summary>
@@ -148,6 +155,7 @@ internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderS
 		}
 	}
 
+	static IntPtr id_ReadCip39_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Cip39_;
 	/// <summary>
 	/// Profile first, then the settings, the reverse of the _Profile overload.
 	/// </summary>
@@ -166,6 +174,7 @@ internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderS
 		}
 	}
 
+	static IntPtr id_ReadCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_;
 	/// <summary>
 	/// Applies Codabar settings to the current configuration.
 	/// </summary>
@@ -183,6 +192,7 @@ internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderS
 		}
 	}
 
+	static IntPtr id_ReadCodabar_Profile_Lcom_talvavel_barcode_decoderparams_Codabar_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 	/// <summary>
 	/// The Codabar settings go in slot 0 and the profile in slot 1.
 	/// </summary>
@@ -201,6 +211,7 @@ internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderS
 		}
 	}
 
+	static IntPtr id_ReadCodabar_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Codabar_;
 	/// <summary>
 	/// Profile first, then the Codabar settings.
 	/// </summary>
@@ -219,6 +230,7 @@ internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderS
 		}
 	}
 
+	static IntPtr id_ReadCode11_Lcom_talvavel_barcode_decoderparams_Code11_;
 	/// <summary>
 	/// Applies Code 11 settings to the current configuration.
 	/// </summary>
@@ -236,6 +248,7 @@ internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderS
 		}
 	}
 
+	static IntPtr id_ReadCode11_Profile_Lcom_talvavel_barcode_decoderparams_Code11_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 	/// <summary>
 	/// The Code 11 settings go in slot 0 and the profile in slot 1.
 	/// </summary>
@@ -254,6 +267,7 @@ internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderS
 		}
 	}
 
+	static IntPtr id_ReadCode11_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Code11_;
 	/// <summary>
 	/// Profile first, then the Code 11 settings.
 	/// </summary>
@@ -272,6 +286,7 @@ internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderS
 		}
 	}
 
+	static IntPtr id_ReadCode128_Lcom_talvavel_barcode_decoderparams_Code128_;
 	/// <summary>
 	/// Applies Code 128 settings to the current configuration.
 	/// </summary>
@@ -289,6 +304,7 @@ internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderS
 		}
 	}
 
+	static IntPtr id_ReadCode128_Profile_Lcom_talvavel_barcode_decoderparams_Code128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 	/// <summary>
 	/// The Code 128 settings go in slot 0 and the profile in slot 1.
 	/// </summary>
@@ -307,6 +323,7 @@ internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderS
 		}
 	}
 
+	static IntPtr id_ReadCode128_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Code128_;
 	/// <summary>
 	/// Profile first, then the Code 128 settings; it differs from V3 only in having no leading
 	/// string.
@@ -326,6 +343,7 @@ internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderS
 		}
 	}
 
+	static IntPtr id_ReadCode128_Profile_V3_Ljava_lang_String_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Code128_;
 	/// <summary>
 	/// The V3 overload takes a string first, then the profile, then the Code128 settings; the JNI
 	/// signature here must list the parameter types in exactly that order or the method lookup
@@ -365,6 +383,7 @@ internal partial class BarcodeReaderServiceInterfaceStubInvoker : BarcodeReaderS
 		}
 	}
 
+	static IntPtr id_ReadCode39_Lcom_talvavel_barcode_decoderparams_Code39_;
 	/// <summary>
 	/// Applies Code 39 settings to the current configuration; like the other single-argument calls,
 	/// it has no profile overload in this class.

@@ -5,6 +5,7 @@ namespace Com.Talvavel.Barcodebase {
 	[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
 	internal partial class BarcodeReaderServiceInterfaceStubInvoker : Com.Talvavel.Barcodebase.BarcodeReaderServiceInterfaceStub {
 
+		static IntPtr id_ReadKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_;
 		/// <summary>
 		/// Each binding passes its arguments to the Java method named in this attribute, whose JNI
 		/// signature must match the Java side exactly. A mismatch is not caught at build time; it
@@ -36,6 +37,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadKorean3Of5_Profile_Lcom_talvavel_barcode_decoderparams_Korean3Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// The _Profile form takes the code settings first and the reader profile second. The JNI
 		/// signature fixes that order.
@@ -60,6 +62,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadKorean3Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Korean3Of5_;
 		/// <summary>
 		/// The _Profile_V2 form reverses the order: the reader profile comes first and the code
 		/// settings second. Swapping __args here would send each object into the wrong parameter
@@ -81,6 +84,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadLaetus_Lcom_talvavel_barcode_decoderparams_Laetus_;
 		/// <summary>
 		/// This follows the same pattern as ReadKorean3Of5: one cached method ID, one argument, and
 		/// an int result passed back unchanged.
@@ -98,6 +102,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadLaetus_Profile_Lcom_talvavel_barcode_decoderparams_Laetus_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Code settings come first and the profile second, matching the Java signature.
 		/// </summary>
@@ -115,6 +120,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadLaetus_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Laetus_;
 		/// <summary>
 		/// The V2 ordering puts the profile first; keep the __args order in line with the
 		/// signature.
@@ -133,6 +139,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadMRZ_Lcom_talvavel_barcode_decoderparams_MRZ_;
 		/// <summary>
 		/// A single MRZ argument is passed, and the service's int result is returned as is.
 		/// </summary>
@@ -149,6 +156,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadMRZ_Profile_Lcom_talvavel_barcode_decoderparams_MRZ_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// MRZ settings come first and the profile second.
 		/// </summary>
@@ -166,6 +174,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadMRZ_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MRZ_;
 		/// <summary>
 		/// The V2 ordering puts the profile first and the MRZ settings second.
 		/// </summary>
@@ -183,6 +192,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
 		/// <summary>
 		/// A single Matrix2Of5 argument is passed, with the method ID cached after the first
 		/// lookup.
@@ -200,6 +210,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadMatrix2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Matrix2Of5 settings come first and the profile second.
 		/// </summary>
@@ -217,6 +228,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadMatrix2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
 		/// <summary>
 		/// The V2 ordering puts the profile first and the Matrix2Of5 settings second.
 		/// </summary>
@@ -234,6 +246,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
 		/// <summary>
 		/// A single MaxiCode argument is passed, and the service's int result is returned
 		/// unchanged.
@@ -251,6 +264,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadMaxiCode_Profile_Lcom_talvavel_barcode_decoderparams_MaxiCode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// MaxiCode settings come first and the profile second.
 		/// </summary>
@@ -268,6 +282,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadMaxiCode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
 		/// <summary>
 		/// The V2 ordering puts the profile first and the MaxiCode settings second.
 		/// </summary>
@@ -285,6 +300,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
 		/// <summary>
 		/// A single MicroPDF417 argument is passed, with the method ID cached after the first
 		/// lookup.
@@ -302,6 +318,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadMicroPDF417_Profile_Lcom_talvavel_barcode_decoderparams_MicroPDF417_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// MicroPDF417 settings come first and the profile second.
 		/// </summary>
@@ -319,6 +336,7 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		static IntPtr id_ReadMicroPDF417_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
 		/// <summary>
 		/// The V2 ordering puts the profile first and the MicroPDF417 settings second.
 		/// </summary>

@@ -1,0 +1,104 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Talvavel.Barcode.Decoderparams
+{
+	[global::Android.Runtime.Register ("com/talvavel/barcode/decoderparams/Cip39", DoNotGenerateAcw=true)]
+	public partial class Cip39 : global::Java.Lang.Object, ISymbologyInterface {
+
+		static IntPtr enable_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.talvavel.barcode.decoderparams']/class[@name='Cip39']/field[@name='enable']"
+		[Register ("enable")]
+		public global::Com.Talvavel.Barcode.Decoder.Enable_State? Enable {
+			get {
+				if (enable_jfieldId == IntPtr.Zero)
+					enable_jfieldId = JNIEnv.GetFieldID (class_ref, "enable", "Lcom/talvavel/barcode/decoder/Enable_State;");
+				return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Barcode.Decoder.Enable_State> (JNIEnv.GetObjectField (Handle, enable_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				if (enable_jfieldId == IntPtr.Zero)
+					enable_jfieldId = JNIEnv.GetFieldID (class_ref, "enable", "Lcom/talvavel/barcode/decoder/Enable_State;");
+				IntPtr local_value = JNIEnv.ToLocalJniHandle (value);
+				try {
+					JNIEnv.SetField (Handle, enable_jfieldId, local_value);
+				} finally {
+					JNIEnv.DeleteLocalRef (local_value);
+				}
+			}
+		}
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/talvavel/barcode/decoderparams/Cip39", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (Cip39); }
+		}
+
+		protected Cip39 (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor;
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1806:DoNotIgnoreMethodResults", MessageId = "System.IntPtr.ToInt64", Justification = "The IntPtr is being used to check if handle != 0; the returned value is not important.")]
+		[Register (".ctor", "()V", "")]
+		public Cip39 () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (Cip39)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "()V"),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "()V");
+					return;
+				}
+
+				if (id_ctor == IntPtr.Zero)
+					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+			} finally {
+			}
+		}
+
+		static IntPtr id_ctor_Landroid_os_Parcel_;
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1806:DoNotIgnoreMethodResults", MessageId = "System.IntPtr.ToInt64", Justification = "The IntPtr is being used to check if handle != 0; the returned value is not important.")]
+		[Register (".ctor", "(Landroid/os/Parcel;)V", "")]
+		public unsafe Cip39 (global::Android.OS.Parcel? @in) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (@in);
+				if (GetType () != typeof (Cip39)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/os/Parcel;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/os/Parcel;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_os_Parcel_ == IntPtr.Zero)
+					id_ctor_Landroid_os_Parcel_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/os/Parcel;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_os_Parcel_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_os_Parcel_, __args);
+			} finally {
+			}
+		}
+	}
+}
