@@ -102,7 +102,9 @@ namespace Android.Widget { sealed class Namespace { } }
 namespace Android.Runtime {
 	// The Java side of the java.* and android.* classes, and the running app as the host starts it.
 	static class Host {
-		public static JavaObject App = null!;
+		static JavaObject? app;
+
+		public static JavaObject App => app ??= Vm.New ("android/app/Application");
 
 		public static void Load ()
 		{
@@ -127,7 +129,6 @@ namespace Android.Runtime {
 					s.Fields ["position"] = at + 1;
 					return ((List<object?>) s.Value!) [at];
 				});
-			App = Vm.New ("android/app/Application");
 		}
 
 		// Binds a service for an app: the connection gets the service's binder, as a bound app does.
