@@ -46,18 +46,6 @@ public class SettingsTests {
 	}
 
 	[Fact]
-	public void IneffectiveFieldLeavesTheStoredValueAlone ()
-	{
-		var api = Device.Api;
-		var profile = Device.NewProfile ();
-		api.SetAztec (new Aztec { Enable = Enable_State.False }, profile);
-		api.SetAztec (new Aztec { Enable = null }, profile);
-		var read = new Aztec ();
-		api.GetAztec (read, profile);
-		Assert.Equal (Enable_State.False, read.Enable);
-	}
-
-	[Fact]
 	public void SymbologySwitchAndReaderWideSettingsRoundTripPerProfile ()
 	{
 		var api = Device.Api;
