@@ -195,10 +195,6 @@ namespace Com.Talvavel.Barcode
         static IntPtr id_GetGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
         static Delegate cb_GetGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
         static IntPtr id_GetGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
-        /// <summary>
-        /// This method takes an android.content.Context and has no cb_ partner, which fits a static
-        /// method that cannot be overridden.
-        /// </summary>
         static IntPtr id_GetKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_;
         static IntPtr id_GetKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
         static IntPtr id_GetLaetus_Lcom_talvavel_barcode_decoderparams_Laetus_;

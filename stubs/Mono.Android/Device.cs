@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Android.Runtime;
+using Call = (string Name, string Sig, System.Func<object? [], object?> Body);
 
 namespace StandIn {
 	// The physical world: a barcode held in front of the scanner window, or none (null).
@@ -121,72 +122,51 @@ namespace Com.Talvavel {
 					Vm.Call (s!, "unbindBReaderService", "()V");
 					return instance = instance == s ? null : instance;
 				});
-			Calls (api, r => Constant ("ClResult", r),
+			Calls (api, Result, r => Constant ("ClResult", r), Common ().Concat (new Call [] {
 				("GetActive", "()Z", a => Find (null)!.Active),
 				("GetActive", $"({Profile})Z", a => Find (a [0])?.Active ?? false),
-				("SetActive", $"(Z){Result}", a => Activate (a [0], null)),
-				("SetActive", $"(Z{Profile}){Result}", a => Activate (a [0], a [1])),
-				("SetReaderCallback", $"(Lcom/talvavel/barcodebase/ReaderCallback;){Result}", a => Register (a [0])),
-				("GetReaderCallbackState", "()Z", a => callbackState),
-				("SetSoftwareTriggerBool", "(Z)V", a => Trigger (a [0])),
-				("CreateProfile", $"({Profile}){Result}", a => CreateProfile (Name (a [0]))),
-				("CopyProfile", $"({Profile}{Profile}){Result}", a => CopyProfile (a [0], a [1])),
-				("UpdateProfile", $"({Profile}){Result}", a => Find (a [0]) == null ? "ERROR_PROFILE_NOT_FOUND" : Ok),
-				("RemoveProfile", $"({Profile}){Result}", a => RemoveProfile (a [0])),
-				("GetProfileList", "()Ljava/util/List;", a => ProfileList ()),
-				("Reset_Reader_To_Default", $"(){Result}", a => Reset (null)),
-				("Reset_Reader_To_Default", $"({Profile}){Result}", a => Reset (a [0])),
-				("AddDataFormattingRule", $"({Profile}Lcom/talvavel/barcode/DataFormattingRule;){Result}", a => PutRule (a [0], a [1], 0, false)),
-				("AddDataFormattingRuleV2", $"({Profile}Lcom/talvavel/barcode/DataFormattingRuleV2;){Result}", a => PutRule (a [0], a [1], 1, false)),
-				("UpdateDataFormattingRule", $"({Profile}Lcom/talvavel/barcode/DataFormattingRule;){Result}", a => PutRule (a [0], a [1], 0, true)),
-				("UpdateDataFormattingRuleV2", $"({Profile}Lcom/talvavel/barcode/DataFormattingRuleV2;){Result}", a => PutRule (a [0], a [1], 1, true)),
-				("RemoveDataFormattingRule", $"({Profile}{Str}){Result}", a => RemoveRule (a [0], a [1], 0)),
-				("RemoveDataFormattingRuleV2", $"({Profile}{Str}){Result}", a => RemoveRule (a [0], a [1], 1)),
+				("SetActive", $"(Z)R", a => Activate (a [0], null)),
+				("SetActive", $"(Z{Profile})R", a => Activate (a [0], a [1])),
+				("SetReaderCallback", $"(Lcom/talvavel/barcodebase/ReaderCallback;)R", a => Register (a [0])),
+				("CreateProfile", $"({Profile})R", a => CreateProfile (Name (a [0]))),
+				("Reset_Reader_To_Default", $"()R", a => Reset (null)),
+				("Reset_Reader_To_Default", $"({Profile})R", a => Reset (a [0])),
+				("AddDataFormattingRule", $"({Profile}Lcom/talvavel/barcode/DataFormattingRule;)R", a => PutRule (a [0], a [1], 0, false)),
+				("AddDataFormattingRuleV2", $"({Profile}Lcom/talvavel/barcode/DataFormattingRuleV2;)R", a => PutRule (a [0], a [1], 1, false)),
+				("UpdateDataFormattingRule", $"({Profile}Lcom/talvavel/barcode/DataFormattingRule;)R", a => PutRule (a [0], a [1], 0, true)),
+				("UpdateDataFormattingRuleV2", $"({Profile}Lcom/talvavel/barcode/DataFormattingRuleV2;)R", a => PutRule (a [0], a [1], 1, true)),
+				("RemoveDataFormattingRule", $"({Profile}{Str})R", a => RemoveRule (a [0], a [1], 0)),
+				("RemoveDataFormattingRuleV2", $"({Profile}{Str})R", a => RemoveRule (a [0], a [1], 1)),
 				("GetDataFormattingRuleList", $"({Profile})Ljava/util/List;", a => Rules (a [0], 0)),
 				("GetDataFormattingRuleListV2", $"({Profile})Ljava/util/List;", a => Rules (a [0], 1)),
-				("GetScannerVersion", "()Ljava/lang/String;", a => Vm.Str ("Stand-in imager 1.0")),
 				("GetBarcodeServiceVer", "()Ljava/lang/String;", a => Vm.Str ("Stand-in barcode service 1.0")),
-				("GetReaderTypeFromService", $"()L{Dec}BcReaderType;", a => Constant ("BcReaderType", "IMAGER_2D")),
-				("GetLastError", "()Ljava/lang/String;", a => Vm.Str (lastError)),
-				("GetSystemInformation", $"(I{Str}){Str}", a => Refuse ("GetSystemInformation")),
-				("GetPresentationModeUerInterface", "()Z", a => false),
-				("SetPresentationModeUerInterface", $"(Z{Str})V", a => Refuse ("SetPresentationModeUerInterface")),
-				("EnableVideoMode", $"(ZZZII){Result}", a => { videoMode = (bool) a [0]!; return Ok; }),
-				("GetVideoFrame", $"([B){Result}", a => VideoFrame (a [0])),
-				("TakePicture", $"({Str}ZZ){Result}", a => TakePicture (Vm.Text (a [0]))),
-				("FirmwareUpdate", $"({Str}ZZ){Result}", a => File.Exists (Vm.Text (a [0])) ? Ok : Fail ("ERROR_FILE", $"firmware file '{Vm.Text (a [0])}' does not exist")));
+				("GetReaderTypeFromService", $"()L{Dec}BcReaderType;", a => Constant ("BcReaderType", "IMAGER_2D")) }));
 
 			var manager = Vm.Define ("com/talvavel/barcode/ReaderManager");
-			Calls (manager, r => Constant ("ClResult", r),
+			Calls (manager, Result, r => Constant ("ClResult", r), new Call [] {
 				("SetReaderCallback", "(Lcom/talvavel/barcodebase/ReaderCallback;)V", a => { Register (a [0]); return null; }),
-				("SetActive", $"(Z){Result}", a => Activate (a [0], null)),
-				("SetActive", $"(Z{Profile}){Result}", a => Activate (a [0], a [1])),
-				("RemoveProfile", $"({Profile}){Result}", a => RemoveProfile (a [0])),
-				("ResetReaderToDefault", $"(){Result}", a => Reset (null)),
-				("ResetReaderToDefault", $"({Profile}){Result}", a => Reset (a [0])),
-				("RemoveDataFormattingRuleV2", $"({Profile}{Str}){Result}", a => RemoveRule (a [0], a [1], 1)),
-				("SetPresentationModeUerInterface", $"(Z{Str})V", a => Refuse ("SetPresentationModeUerInterface")));
+				("SetActive", $"(Z)R", a => Activate (a [0], null)),
+				("SetActive", $"(Z{Profile})R", a => Activate (a [0], a [1])),
+				("RemoveProfile", $"({Profile})R", a => RemoveProfile (a [0])),
+				("ResetReaderToDefault", $"()R", a => Reset (null)),
+				("ResetReaderToDefault", $"({Profile})R", a => Reset (a [0])),
+				("RemoveDataFormattingRuleV2", $"({Profile}{Str})R", a => RemoveRule (a [0], a [1], 1)),
+				("SetPresentationModeUerInterface", $"(Z{Str})V", a => Refuse ("SetPresentationModeUerInterface")) });
 
 			var stub = Vm.Define ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", "android/os/Binder", "com/talvavel/barcodebase/IBarcodeReaderServiceInterface");
 			stub.Method ("asInterface", "(Landroid/os/IBinder;)Lcom/talvavel/barcodebase/IBarcodeReaderServiceInterface;",
 				(s, a) => a [0] is JavaObject b && b.Class.Is ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface") ? b : null);
-			Calls (stub, r => Array.IndexOf (results, r),
+			Calls (stub, "I", r => Array.IndexOf (results, r), Common ().Concat (new Call [] {
 				("GetReaderActive", "()Z", a => Find (null)!.Active),
 				("GetReaderActive_Profile", $"({Profile})Z", a => Find (a [0])?.Active ?? false),
 				("SetReaderActive", "(Z)V", a => { Activate (a [0], null); return null; }),
 				("SetReaderActive_Profile", $"(Z{Profile})V", a => { Activate (a [0], a [1]); return null; }),
 				("SetReaderCallback", "(Z)V", a => callbackState = (bool) a [0]!),
-				("GetReaderCallbackState", "()Z", a => callbackState),
-				("SetSoftwareTriggerBool", "(Z)V", a => Trigger (a [0])),
 				("DetectReaderReady", "()Z", a => true),
 				("ApplyProfile", "()V", a => null),
 				("SetCallerInformation", $"({Str}{Str})V", a => null),
 				("CreateProfile", $"({Str}{Str}Z)Z", a => CreateProfile (Vm.Text (a [0])) == Ok),
 				("CreateProfileEx", $"({Profile})I", a => CreateProfile (Name (a [0]))),
-				("CopyProfile", $"({Profile}{Profile})I", a => CopyProfile (a [0], a [1])),
-				("UpdateProfile", $"({Profile})I", a => Find (a [0]) == null ? "ERROR_PROFILE_NOT_FOUND" : Ok),
-				("RemoveProfile", $"({Profile})I", a => RemoveProfile (a [0])),
-				("GetProfileList", "()Ljava/util/List;", a => ProfileList ()),
 				("ResetToDefault", "()I", a => Reset (null)),
 				("ResetToPorfileDefault", "()I", a => Reset (null)),
 				("ResetToDefault_Profile", $"({Profile})I", a => Reset (a [0])),
@@ -198,18 +178,29 @@ namespace Com.Talvavel {
 				("RemoveDataFormattingRule_Profile_V2", $"({Profile}{Str})I", a => RemoveRule (a [0], a [1], 1)),
 				("GetDataFormattingRuleList_Profile", $"({Profile})Ljava/util/List;", a => Rules (a [0], 0)),
 				("GetDataFormattingRuleList_Profile_V2", $"({Profile})Ljava/util/List;", a => Rules (a [0], 1)),
-				("GetScannerVersion", "()Ljava/lang/String;", a => Vm.Str ("Stand-in imager 1.0")),
 				("GetServiceVersion", "()Ljava/lang/String;", a => Vm.Str ("Stand-in barcode service 1.0")),
-				("GetScannerType", "()I", a => 0),
-				("GetLastError", "()Ljava/lang/String;", a => Vm.Str (lastError)),
-				("GetSystemInformation", $"(I{Str}){Str}", a => Refuse ("GetSystemInformation")),
-				("GetPresentationModeUerInterface", "()Z", a => false),
-				("SetPresentationModeUerInterface", $"(Z{Str})V", a => Refuse ("SetPresentationModeUerInterface")),
-				("EnableVideoMode", "(ZZZII)I", a => { videoMode = (bool) a [0]!; return Ok; }),
-				("GetVideoFrame", "([B)I", a => VideoFrame (a [0])),
-				("TakePicture", $"({Str}ZZ)I", a => TakePicture (Vm.Text (a [0]))),
-				("FirmwareUpdate", $"({Str}ZZ)I", a => File.Exists (Vm.Text (a [0])) ? Ok : Fail ("ERROR_FILE", $"firmware file '{Vm.Text (a [0])}' does not exist")));
+				("GetScannerType", "()I", a => 0) }));
 		}
+
+		// The calls that ReaderManagerAPI and the service both answer; a signature ending in ")R" returns the
+		// class's own kind of result.
+		static IEnumerable<Call> Common () => new Call [] {
+			("GetReaderCallbackState", "()Z", a => callbackState),
+			("SetSoftwareTriggerBool", "(Z)V", a => Trigger (a [0])),
+			("CopyProfile", $"({Profile}{Profile})R", a => CopyProfile (a [0], a [1])),
+			("UpdateProfile", $"({Profile})R", a => Find (a [0]) == null ? "ERROR_PROFILE_NOT_FOUND" : Ok),
+			("RemoveProfile", $"({Profile})R", a => RemoveProfile (a [0])),
+			("GetProfileList", "()Ljava/util/List;", a => ProfileList ()),
+			("GetScannerVersion", "()Ljava/lang/String;", a => Vm.Str ("Stand-in imager 1.0")),
+			("GetLastError", "()Ljava/lang/String;", a => Vm.Str (lastError)),
+			("GetSystemInformation", $"(I{Str}){Str}", a => Refuse ("GetSystemInformation")),
+			("GetPresentationModeUerInterface", "()Z", a => false),
+			("SetPresentationModeUerInterface", $"(Z{Str})V", a => Refuse ("SetPresentationModeUerInterface")),
+			("EnableVideoMode", "(ZZZII)R", a => { videoMode = (bool) a [0]!; return Ok; }),
+			("GetVideoFrame", "([B)R", a => VideoFrame (a [0])),
+			("TakePicture", $"({Str}ZZ)R", a => TakePicture (Vm.Text (a [0]))),
+			("FirmwareUpdate", $"({Str}ZZ)R", a => File.Exists (Vm.Text (a [0])) ? Ok : Fail ("ERROR_FILE", $"firmware file '{Vm.Text (a [0])}' does not exist")),
+		};
 
 		static JavaObject Service () => service ??= Vm.New ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub");
 
@@ -224,10 +215,10 @@ namespace Com.Talvavel {
 
 		// Adds the class's methods; a method's string result is a ClResult name, which the class turns into its
 		// own kind of result. Get/Set/Read/Write of a settings object, with or without a profile, share one shape.
-		static void Calls (JavaClass c, Func<string, object> result, params (string Name, string Sig, Func<object? [], object?> Body) [] calls)
+		static void Calls (JavaClass c, string resultType, Func<string, object> result, IEnumerable<Call> calls)
 		{
 			foreach (var (name, sig, body) in calls)
-				c.Method (name, sig, (s, a) => body (a) is var v && v is string r ? result (r) : v);
+				c.Method (name, sig.EndsWith (")R") ? sig [..^1] + resultType : sig, (s, a) => body (a) is var v && v is string r ? result (r) : v);
 			c.Resolve = (name, sig) => {
 				var types = Vm.ParameterTypes (sig);
 				int at = types.FindIndex (t => settings.ContainsKey (t.Trim ('L', ';')) || t == $"L{Par}SymbologyInterface;");
