@@ -24,8 +24,8 @@ static class Device {
 	public static Enable_State? Field (Java.Lang.Object settings, string name) =>
 		Java.Lang.Object.GetObject<Enable_State> (JNIEnv.GetObjectField (settings.Handle, Id (settings, name)), JniHandleOwnership.TransferLocalRef);
 
-	public static void Field (Java.Lang.Object settings, string name, Enable_State value) =>
-		JNIEnv.SetField (settings.Handle, Id (settings, name), value.Handle);
+	public static void Field (Java.Lang.Object settings, string name, Enable_State? value) =>
+		JNIEnv.SetField (settings.Handle, Id (settings, name), JNIEnv.ToLocalJniHandle (value));
 
 	static IntPtr Id (Java.Lang.Object settings, string name) =>
 		JNIEnv.GetFieldID (JNIEnv.FindClass (settings.GetType ().GetCustomAttributes (typeof (RegisterAttribute), false) is [RegisterAttribute r, ..] ? r.Name : ""), name, "Lcom/talvavel/barcode/decoder/Enable_State;");

@@ -45,13 +45,13 @@ namespace Com.Talvavel {
 				[Dec + "Decoders"] = new [] { ("allDecoders", "TRUE") },
 			}).ToDictionary (e => e.Key, e => e.Value);
 
-		sealed class ReaderProfile {
+		sealed class ProfileState {
 			public Dictionary<string, Dictionary<string, object?>> Store = new ();
 			public Dictionary<string, JavaObject> [] Rules = { new (), new () };
 			public bool Active;
 		}
 
-		static readonly Dictionary<string, ReaderProfile> profiles = new () { [DefaultName] = new () };
+		static readonly Dictionary<string, ProfileState> profiles = new () { [DefaultName] = new () };
 		internal static string? Presented;
 		static JavaObject? instance, callback, service;
 		static bool callbackState, videoMode;
@@ -245,7 +245,7 @@ namespace Com.Talvavel {
 		static string? Name (object? profile) => Vm.Text ((profile as JavaObject)?.Fields ["profileName"]);
 
 		// The profile a call names, or the default one; an unknown name gives null and sets the last error.
-		static ReaderProfile? Find (object? profile)
+		static ProfileState? Find (object? profile)
 		{
 			var name = profile == null ? DefaultName : Name (profile) ?? "";
 			if (profiles.TryGetValue (name, out var p))
