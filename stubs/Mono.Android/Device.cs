@@ -116,11 +116,14 @@ namespace Com.Talvavel {
 				.Method ("unbindBReaderService", "()V", (s, a) => {
 					if (s!.Fields ["bindServiceFlag"] is true)
 						Host.UnbindService (s.Fields ["conn"] as JavaObject);
-					return s.Fields ["bindServiceFlag"] = false;
+					s.Fields ["bindServiceFlag"] = false;
+					return null;
 				})
 				.Method ("deinit", "()V", (s, a) => {
 					Vm.Call (s!, "unbindBReaderService", "()V");
-					return instance = instance == s ? null : instance;
+					if (instance == s)
+						instance = null;
+					return null;
 				});
 			Calls (api, Result, r => Constant ("ClResult", r), Common ().Concat (new Call [] {
 				("GetActive", "()Z", a => Find (null)!.Active),
