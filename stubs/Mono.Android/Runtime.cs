@@ -50,7 +50,6 @@ namespace Android.Runtime {
 
 		public JValue (bool value) : this () => z = value;
 		public JValue (int value) : this () => i = value;
-		public JValue (long value) : this () => j = value;
 		public JValue (IntPtr value) : this () => l = value;
 		public JValue (IJavaObject? value) : this () => l = value?.Handle ?? IntPtr.Zero;
 	}

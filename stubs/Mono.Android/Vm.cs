@@ -132,11 +132,11 @@ namespace Android.Runtime {
 
 		public static string? Text (object? o) => (o as JavaObject)?.Value as string;
 
-		// Allocates an object and runs its constructor.
-		public static JavaObject New (string cls, string sig = "()V", params object? [] args)
+		// Allocates an object and runs its no-argument constructor.
+		public static JavaObject New (string cls)
 		{
 			var o = new JavaObject (Class (cls));
-			Invoke (o.Class.Find ("<init>", sig), o, "<init>", sig, args);
+			Call (o, "<init>", "()V");
 			return o;
 		}
 
