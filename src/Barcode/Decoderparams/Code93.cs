@@ -71,34 +71,5 @@ namespace Com.Talvavel.Barcode.Decoderparams
 			} finally {
 			}
 		}
-
-		static IntPtr id_ctor_Landroid_os_Parcel_;
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CA1806:DoNotIgnoreMethodResults", MessageId = "System.IntPtr.ToInt64", Justification = "The IntPtr is being used to check if handle != 0; the returned value is not important.")]
-		[Register (".ctor", "(Landroid/os/Parcel;)V", "")]
-		public unsafe Code93 (global::Android.OS.Parcel? @in) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			if (Handle != IntPtr.Zero)
-				return;
-
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (@in);
-				if (GetType () != typeof (Code93)) {
-					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "(Landroid/os/Parcel;)V", __args),
-							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, "(Landroid/os/Parcel;)V", __args);
-					return;
-				}
-
-				if (id_ctor_Landroid_os_Parcel_ == IntPtr.Zero)
-					id_ctor_Landroid_os_Parcel_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/os/Parcel;)V");
-				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_os_Parcel_, __args),
-						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_os_Parcel_, __args);
-			} finally {
-			}
-		}
 	}
 }
